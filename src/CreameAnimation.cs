@@ -7,7 +7,7 @@ public class CreameAnimation : MonoBehaviour {
 	void LateUpdate (){
 	if(Scaleme)
 		{
-		transform.localScale = (Vector3.MoveTowards(transform.localScale, Vector3.one, Time.deltaTime*10f));
+		transform.localScale = Vector3.MoveTowards(transform.localScale, Vector3.one, Time.deltaTime*10f);
 		if(transform.localScale == Vector3.one)
 			{Scaleme=false;}
         }
